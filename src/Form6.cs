@@ -38,6 +38,19 @@ namespace Campionato_Calcio_2025_26
             CaricaTabelle();
         }
 
+        protected Form6(string parteFile, string titolo, object[] squadre)
+        {
+            InitializeComponent();
+            databasePath = Path.Combine(Application.StartupPath, "Campionato_calcio_2025-26_" + parteFile + ".db");
+            this.Text = "Campionato di calcio 2025 - 26 " + titolo;
+            // Squadre del campionato al posto di quelle della Ligue 1
+            listBox2.Items.Clear();
+            listBox2.Items.AddRange(squadre);
+            listBox3.Items.Clear();
+            listBox3.Items.AddRange(squadre);
+            CaricaTabelle();
+        }
+
         private void Form6_Load(object sender, EventArgs e)
         {
 
@@ -386,6 +399,7 @@ namespace Campionato_Calcio_2025_26
             this.dataGridView1.Location = new Point(12, 107);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.Size = new Size(901, 550);
             this.dataGridView1.TabIndex = 0;
             // 
