@@ -303,8 +303,8 @@ namespace Campionato_Calcio_2025_26
             }
             else
             {
-                Form2 Champ_League = new Form2();
-                Champ_League.Show();
+                Form2 Premier_League = new Form2();
+                Premier_League.Show();
             }            
         }
 
