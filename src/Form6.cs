@@ -97,11 +97,11 @@ namespace Campionato_Calcio_2025_26
                 dataGridView1.Tag = table.Copy();
             }
             // Imposta la larghezza delle colonne
-            ImpostaLarghezzaTreColonne();
+            ImpostaLarghezzaColonne();
             ModificaStileDataGridView();
             EvidenziaCelle();
         }
-        private void ImpostaLarghezzaTreColonne()
+        private void ImpostaLarghezzaColonne()
         {
             if (dataGridView1.Columns.Count >= 8)
             {
@@ -196,7 +196,7 @@ namespace Campionato_Calcio_2025_26
 
 
             }
-            ImpostaLarghezzaTreColonne();
+            ImpostaLarghezzaColonne();
         }
 
         private void listBox3_SelectedIndexChanged(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace Campionato_Calcio_2025_26
                             row.Cells[5].Style.BackColor = Color.LightGreen;
                     }
                 }
-                ImpostaLarghezzaTreColonne();
+                ImpostaLarghezzaColonne();
            
         }
 
